@@ -58,6 +58,7 @@ namespace telviTra.Forms
             //
             this.loadQuestbmdToolStripMenuItem.Name = "loadQuestbmdToolStripMenuItem";
             this.loadQuestbmdToolStripMenuItem.Text = "Load Quest.bmd";
+            this.loadQuestbmdToolStripMenuItem.Click += new System.EventHandler(this.loadQuestbmdToolStripMenuItem_Click);
             //
             // Save_Quest_Menu_Btn
             //
