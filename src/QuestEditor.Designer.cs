@@ -72,6 +72,7 @@ namespace telviTra.Forms
             //
             this.saveQuestbmdToolStripMenuItem.Name = "saveQuestbmdToolStripMenuItem";
             this.saveQuestbmdToolStripMenuItem.Text = "Save Quest.bmd";
+            this.saveQuestbmdToolStripMenuItem.Click += new System.EventHandler(this.saveQuestbmdToolStripMenuItem_Click);
             //
             // Quest_List_Box
             //
@@ -80,6 +81,7 @@ namespace telviTra.Forms
             this.Quest_List_Box.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.Quest_List_Box.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Quest_List_Box.Name = "Quest_List_Box";
+            this.Quest_List_Box.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.Quest_List_Box_CellValidating);
             //
             // The 341 columns: the form's DataGridViewTextBoxColumn fields, in the order they are declared.
             //
@@ -93,6 +95,7 @@ namespace telviTra.Forms
                 this.Quest_List_Box.Columns.Add(column);
             }
             this.Index_Col.ReadOnly = true;
+            this.QuestName_Col.MaxInputLength = QuestNameLength;
             //
             // OpenQuestFile
             //

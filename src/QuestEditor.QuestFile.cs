@@ -104,5 +104,70 @@ namespace telviTra.Forms
             ListLoaded = true;
             return true;
         }
+
+        private void saveQuestbmdToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!ListLoaded)
+            {
+                MessageBox.Show(this, "No Quest.bmd is loaded: there is nothing to save.", Text);
+                return;
+            }
+            SaveQuestFile.FileName = questPath;
+            if (SaveQuestFile.ShowDialog(this) == DialogResult.OK)
+            {
+                WriteQuestFile(SaveQuestFile.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Writes the grid's quests to path as a Quest.bmd, each number clamped to its field. With
+        /// no file loaded there is nothing to write: false.
+        /// </summary>
+        internal bool WriteQuestFile(string path)
+        {
+            if (!ListLoaded)
+            {
+                return false;
+            }
+            byte[] data = new byte[QuestFileSize];
+            for (int quest = 0; quest < QuestManager.MAX_QUESTS; quest++)
+            {
+                DataGridViewCellCollection cells = Quest_List_Box.Rows[quest].Cells;
+                for (int column = 1; column < cells.Count; column++)
+                {
+                    int offset = quest * QuestManager.QUEST_BMD_SIZE + QuestFields[column - 1][0];
+                    int size = QuestFields[column - 1][1];
+                    string text = Convert.ToString(cells[column].Value);
+                    byte[] bytes = size == QuestNameLength ? QuestNameEncoding.GetBytes(text) : BitConverter.GetBytes(ClampToField(long.Parse(text), size));
+                    Array.Copy(bytes, 0, data, offset, Math.Min(bytes.Length, size));
+                }
+            }
+            XorQuestRecords(data);
+            File.WriteAllBytes(path, data);
+            return true;
+        }
+
+        /// <summary>
+        /// The nearest value that a field of size bytes holds: 0 … 255 for one byte, signed for two and four.
+        /// </summary>
+        private static long ClampToField(long number, int size)
+        {
+            long max = size == 1 ? byte.MaxValue : size == 2 ? short.MaxValue : int.MaxValue;
+            return Math.Max(size == 1 ? 0 : -max - 1, Math.Min(max, number));
+        }
+
+        /// <summary>
+        /// Every cell but a quest name takes only a whole number; the refused cell keeps its old value.
+        /// </summary>
+        private void Quest_List_Box_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (e.ColumnIndex == QuestName_Col.Index || long.TryParse(Convert.ToString(e.FormattedValue), out _))
+            {
+                return;
+            }
+            e.Cancel = true;
+            Quest_List_Box.CancelEdit();
+            MessageBox.Show(this, "This cell takes a whole number.", Text);
+        }
     }
 }

@@ -124,4 +124,63 @@ public class QuestEditorTests : IDisposable
         Assert.Equal(second, Field<string>("questPath"));
         Assert.True(Field<bool>("ListLoaded"));
     }
+
+    [Fact]
+    public void ANumberCellRefusesTextWithAMessageAndTakesAWholeNumber()
+    {
+        form.ReadQuestFile(Write("Quest.bmd", DecodedFile(1)));
+        form.Show();
+        string old = Cell(2, 1);
+        string shown = null;
+        var closer = new Timer { Interval = 200 };
+        closer.Tick += (sender, e) =>
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+            {
+                shown = box.GetType().Name;
+                box.Close();
+            }
+        };
+        closer.Start();
+
+        Grid.CurrentCell = Grid[1, 2];
+        Grid.BeginEdit(true);
+        Grid.EditingControl.Text = "abc";
+        Assert.False(Grid.EndEdit());
+        closer.Stop();
+        Assert.Equal("MessageBoxForm", shown);
+        Assert.Equal(old, Cell(2, 1));
+
+        Grid.BeginEdit(true);
+        Grid.EditingControl.Text = "-17";
+        Assert.True(Grid.EndEdit());
+        Assert.Equal("-17", Cell(2, 1));
+    }
+
+    [Fact]
+    public void SaveWritesTheEditedFieldsAndLeavesEveryOtherByte()
+    {
+        string target = Path.Combine(folder, "Saved.bmd");
+        Assert.False(form.WriteQuestFile(target));
+        Assert.False(File.Exists(target));
+
+        byte[] expected = DecodedFile(3);
+        form.ReadQuestFile(Write("Quest.bmd", expected));
+        Grid[35, 7].Value = "99";          // quest 7, step 3 NeedType
+        Grid[262, 8].Value = "123456789";  // quest 8, condition 5 ReqZen
+        Grid[4, 9].Value = "New name";
+        Grid[5, 10].Value = "300";         // one byte: 255
+        Grid[6, 10].Value = "-5";          // one byte: 0
+        Grid[1, 10].Value = "70000";       // 16-bit: 32767
+        Put(expected, 7, 76, 99, 1);
+        Put(expected, 8, 400, 123456789, 4);
+        Array.Clear(expected, 9 * RecordSize + 6, 32);
+        Encoding.ASCII.GetBytes("New name").CopyTo(expected, 9 * RecordSize + 6);
+        Put(expected, 10, 38, 255, 1);
+        Put(expected, 10, 39, 0, 1);
+        Put(expected, 10, 0, 32767, 2);
+
+        Assert.True(form.WriteQuestFile(target));
+        Assert.Equal(Xor(expected), File.ReadAllBytes(target));
+    }
 }
