@@ -32,10 +32,10 @@ namespace telviTra.Forms
             this.loadQuestbmdToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.Save_Quest_Menu_Btn = new System.Windows.Forms.ToolStripDropDownButton();
             this.saveQuestbmdToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.Quest_List_Box = new System.Windows.Forms.DataGridView();
+            this.Quest_Grid = new System.Windows.Forms.DataGridView();
             this.OpenQuestFile = new System.Windows.Forms.OpenFileDialog();
             this.SaveQuestFile = new System.Windows.Forms.SaveFileDialog();
-            ((System.ComponentModel.ISupportInitialize)(this.Quest_List_Box)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Quest_Grid)).BeginInit();
             this.toolStrip1.SuspendLayout();
             this.SuspendLayout();
             //
@@ -74,14 +74,14 @@ namespace telviTra.Forms
             this.saveQuestbmdToolStripMenuItem.Text = "Save Quest.bmd";
             this.saveQuestbmdToolStripMenuItem.Click += new System.EventHandler(this.saveQuestbmdToolStripMenuItem_Click);
             //
-            // Quest_List_Box
+            // Quest_Grid
             //
-            this.Quest_List_Box.AllowUserToAddRows = false;
-            this.Quest_List_Box.AllowUserToDeleteRows = false;
-            this.Quest_List_Box.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.Quest_List_Box.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Quest_List_Box.Name = "Quest_List_Box";
-            this.Quest_List_Box.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.Quest_List_Box_CellValidating);
+            this.Quest_Grid.AllowUserToAddRows = false;
+            this.Quest_Grid.AllowUserToDeleteRows = false;
+            this.Quest_Grid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.Quest_Grid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Quest_Grid.Name = "Quest_Grid";
+            this.Quest_Grid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.Quest_Grid_CellValidating);
             //
             // The 341 columns: the form's DataGridViewTextBoxColumn fields, in the order they are declared.
             //
@@ -92,7 +92,7 @@ namespace telviTra.Forms
                 column.Name = field.Name;
                 column.HeaderText = field.Name.Substring(0, field.Name.Length - "_Col".Length);
                 field.SetValue(this, column);
-                this.Quest_List_Box.Columns.Add(column);
+                this.Quest_Grid.Columns.Add(column);
             }
             this.Index_Col.ReadOnly = true;
             this.QuestName_Col.MaxInputLength = QuestNameLength;
@@ -112,11 +112,11 @@ namespace telviTra.Forms
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 600);
-            this.Controls.Add(this.Quest_List_Box);
+            this.Controls.Add(this.Quest_Grid);
             this.Controls.Add(this.toolStrip1);
             this.Name = "QuestEditor";
             this.Text = "Quest Editor";
-            ((System.ComponentModel.ISupportInitialize)(this.Quest_List_Box)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Quest_Grid)).EndInit();
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -79,10 +79,10 @@ namespace telviTra.Forms
                 return false;
             }
             XorQuestRecords(data);
-            Quest_List_Box.Rows.Clear();
+            Quest_Grid.Rows.Clear();
             for (int quest = 0; quest < QuestManager.MAX_QUESTS; quest++)
             {
-                var values = new object[Quest_List_Box.ColumnCount];
+                var values = new object[Quest_Grid.ColumnCount];
                 values[0] = quest.ToString();
                 for (int column = 1; column < values.Length; column++)
                 {
@@ -98,7 +98,7 @@ namespace telviTra.Forms
                             break;
                     }
                 }
-                Quest_List_Box.Rows.Add(values);
+                Quest_Grid.Rows.Add(values);
             }
             questPath = path;
             ListLoaded = true;
@@ -132,7 +132,7 @@ namespace telviTra.Forms
             byte[] data = new byte[QuestFileSize];
             for (int quest = 0; quest < QuestManager.MAX_QUESTS; quest++)
             {
-                DataGridViewCellCollection cells = Quest_List_Box.Rows[quest].Cells;
+                DataGridViewCellCollection cells = Quest_Grid.Rows[quest].Cells;
                 for (int column = 1; column < cells.Count; column++)
                 {
                     int offset = quest * QuestManager.QUEST_BMD_SIZE + QuestFields[column - 1][0];
@@ -159,14 +159,14 @@ namespace telviTra.Forms
         /// <summary>
         /// Every cell but a quest name takes only a whole number; the refused cell keeps its old value.
         /// </summary>
-        private void Quest_List_Box_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void Quest_Grid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             if (e.ColumnIndex == QuestName_Col.Index || long.TryParse(Convert.ToString(e.FormattedValue), out _))
             {
                 return;
             }
             e.Cancel = true;
-            Quest_List_Box.CancelEdit();
+            Quest_Grid.CancelEdit();
             MessageBox.Show(this, "This cell takes a whole number.", Text);
         }
     }

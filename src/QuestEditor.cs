@@ -29,10 +29,9 @@ namespace telviTra.Forms
         private System.Windows.Forms.ToolStripDropDownButton Save_Quest_Menu_Btn;
         private System.Windows.Forms.ToolStripMenuItem saveQuestbmdToolStripMenuItem;
         /// <summary>
-        /// Despite its name, this field is a DataGridView, not a ListBox. Code that uses it works
-        /// with rows, columns and cells rather than list items. Each quest takes one row.
+        /// The grid of quests: each quest takes one row.
         /// </summary>
-        private System.Windows.Forms.DataGridView Quest_List_Box;
+        private System.Windows.Forms.DataGridView Quest_Grid;
         private System.Windows.Forms.OpenFileDialog OpenQuestFile;
         private System.Windows.Forms.SaveFileDialog SaveQuestFile;
         /// <summary>
